@@ -1,5 +1,7 @@
 using System;
+using System.Configuration;
 using System.Windows.Forms;
+using Calculadora.Versao;
 
 namespace Calculadora
 {
@@ -11,6 +13,7 @@ namespace Calculadora
         [STAThread]
         static void Main()
         {
+            ChecadorVersao.BaseURL = ConfigurationManager.AppSettings["BaseURL"] ?? ChecadorVersao.BaseURL;
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             Application.Run(new Form1());

@@ -143,16 +143,16 @@ namespace Calculadora.Dados
                     // between minimum and maximum, not to the minimum. Example: minimum 2y,
                     // maximum 8y, +1/3 gives 2y + (6y × 1/3) = 4y. Later fractions apply to the
                     // running sentence.
-                    if (primeiro && comMax && (mod.Operacao == Modificador.ModificadorOperacao.Acrescentar || mod.Operacao == Modificador.ModificadorOperacao.SubtrairFator))
+                    if (primeiro && comMax && (mod.Operacao == Modificador.ModificadorOperacao.SomarFator || mod.Operacao == Modificador.ModificadorOperacao.SubtrairFator))
                     {
                         Pena texto = new Pena(penaMaxima.ToDias() - inicial.ToDias(), penaMaxima.DiasMulta - inicial.DiasMulta, penaMaxima.ToDiasSuspensao() - inicial.ToDiasSuspensao());
                         texto = texto.ObterFracao(mod.Multiplicador, mod.Divisor);
-                        if (mod.Operacao == Modificador.ModificadorOperacao.Acrescentar)
+                        if (mod.Operacao == Modificador.ModificadorOperacao.SomarFator)
                             novaPena = inicial.Acrescentar(texto);
                         else if (mod.Operacao == Modificador.ModificadorOperacao.SubtrairFator)
                             novaPena = inicial.Subtrair(texto);
                     }
-                    else if (mod.Operacao == Modificador.ModificadorOperacao.Acrescentar)
+                    else if (mod.Operacao == Modificador.ModificadorOperacao.SomarFator)
                         novaPena = novaPena.AcrescentarFracao(mod.Multiplicador, mod.Divisor);
                     else if (mod.Operacao == Modificador.ModificadorOperacao.SubtrairFator)
                         novaPena = novaPena.SubtrairFracao(mod.Multiplicador, mod.Divisor);

@@ -23,6 +23,13 @@ namespace Calculadora.Dados {
             this.PenaMaxima = PenaMaxima;
             this.PenaEspecie = PenaEspecie;
         }
+
+        /// <summary>
+        /// Sem espécie indicada, a pena é de reclusão.
+        /// </summary>
+        public Crime(int Codigo, string Nome, Lei Lei, Pena PenaMinima, Pena PenaMaxima)
+            : this(Codigo, Nome, Lei, PenaMinima, PenaMaxima, PenaEspeciePrivativa.Reclusao) {
+        }
         #endregion
 
         public int Codigo { get; set; }
