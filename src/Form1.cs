@@ -17,7 +17,7 @@ namespace Calculadora
         public Form1()
         {
             InitializeComponent();
-            listBoxCrimes.Items.AddRange(CrimeDAO.Find("").ToArray());
+            textBoxPesquisa_TextChanged(this, EventArgs.Empty);
         }
 
         private void Form1_Load(object sender, EventArgs e)
@@ -92,7 +92,7 @@ namespace Calculadora
             {
                 if (m.Operacao == Modificador.ModificadorOperacao.PenaMinima || m.Operacao == Modificador.ModificadorOperacao.PenaMaxima)
                 {
-                    string pena = CriarPena(m).ToString(false, null).Replace("\r\n  ", ", ");
+                    string pena = CalculoStack.ObterPena(m).ToString(false, null).Replace("\r\n  ", ", ");
                     listBoxCalculo.Items.Add((m.Operacao == Modificador.ModificadorOperacao.PenaMinima ? "pena mínima = " : "pena máxima = ") + pena);
                 }
                 else
@@ -101,11 +101,6 @@ namespace Calculadora
                 }
             }
             buttonDosimetria.Enabled = false;
-        }
-
-        private static Pena CriarPena(Modificador m)
-        {
-            return new Pena(m.Anos, m.Meses, m.Dias, m.DiasMulta, m.AnosSuspensao, m.MesesSuspensao, m.DiasSuspensao);
         }
 
         private void buttonSomarFator_Click(object sender, EventArgs e)

@@ -23,10 +23,17 @@ namespace Calculadora.Dados {
             Pena pena = null;
             foreach (Modificador m in this) {
                 if (m.Operacao == Operacao) {
-                    pena = new Pena(m.Anos, m.Meses, m.Dias, m.DiasMulta, m.AnosSuspensao, m.MesesSuspensao, m.DiasSuspensao);
+                    pena = ObterPena(m);
                 }
             }
             return pena;
+        }
+
+        /// <summary>
+        /// A pena que uma entrada carrega: anos, meses, dias, dias-multa e suspensão.
+        /// </summary>
+        public static Pena ObterPena(Modificador m) {
+            return new Pena(m.Anos, m.Meses, m.Dias, m.DiasMulta, m.AnosSuspensao, m.MesesSuspensao, m.DiasSuspensao);
         }
     }
 }
