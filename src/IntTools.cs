@@ -109,27 +109,27 @@ public class IntTools
 
                     if (Centena == 18)
                     {
-                        Extenso = Extenso + CentenaPorExtenso(Divisao) + ((Divisao == 1) ? " quintilhão" : " quintilhões") + ((Numero == 0) ? "" : ((Numero > 100) ? ", " : " e "));
+                        Extenso = Extenso + CentenaPorExtenso(Divisao) + ((Divisao == 1) ? " quintilhão" : " quintilhões") + ((Numero == 0) ? "" : ((Numero > 100 && (Numero > 999 || Numero % 100 != 0)) ? ", " : " e "));
                     }
                     else if (Centena == 15)
                     {
-                        Extenso = Extenso + CentenaPorExtenso(Divisao) + ((Divisao == 1) ? " quatrilhão" : " quatrilhões") + ((Numero == 0) ? "" : ((Numero > 100) ? ", " : " e "));
+                        Extenso = Extenso + CentenaPorExtenso(Divisao) + ((Divisao == 1) ? " quatrilhão" : " quatrilhões") + ((Numero == 0) ? "" : ((Numero > 100 && (Numero > 999 || Numero % 100 != 0)) ? ", " : " e "));
                     }
                     else if (Centena == 12)
                     {
-                        Extenso = Extenso + CentenaPorExtenso(Divisao) + ((Divisao == 1) ? " trilhão" : " trilhões") + ((Numero == 0) ? "" : ((Numero > 100) ? ", " : " e "));
+                        Extenso = Extenso + CentenaPorExtenso(Divisao) + ((Divisao == 1) ? " trilhão" : " trilhões") + ((Numero == 0) ? "" : ((Numero > 100 && (Numero > 999 || Numero % 100 != 0)) ? ", " : " e "));
                     }
                     else if (Centena == 9)
                     {
-                        Extenso = Extenso + CentenaPorExtenso(Divisao) + ((Divisao == 1) ? " bilhão" : " bilhões") + ((Numero == 0) ? "" : ((Numero > 100) ? ", " : " e "));
+                        Extenso = Extenso + CentenaPorExtenso(Divisao) + ((Divisao == 1) ? " bilhão" : " bilhões") + ((Numero == 0) ? "" : ((Numero > 100 && (Numero > 999 || Numero % 100 != 0)) ? ", " : " e "));
                     }
                     else if (Centena == 6)
                     {
-                        Extenso = Extenso + CentenaPorExtenso(Divisao) + ((Divisao == 1) ? " milhão" : " milhões") + ((Numero == 0) ? "" : ((Numero > 100) ? ", " : " e "));
+                        Extenso = Extenso + CentenaPorExtenso(Divisao) + ((Divisao == 1) ? " milhão" : " milhões") + ((Numero == 0) ? "" : ((Numero > 100 && (Numero > 999 || Numero % 100 != 0)) ? ", " : " e "));
                     }
                     else if (Centena == 3)
                     {
-                        Extenso = Extenso + ((Divisao == 1) ? "mil" : (CentenaPorExtenso(Divisao) + " mil")) + ((Numero == 0) ? "" : ((Numero > 100) ? ", " : " e "));
+                        Extenso = Extenso + ((Divisao == 1) ? "mil" : (CentenaPorExtenso(Divisao) + " mil")) + ((Numero == 0) ? "" : ((Numero > 100 && (Numero > 999 || Numero % 100 != 0)) ? ", " : " e "));
                     }
                 }
             }

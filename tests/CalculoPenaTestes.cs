@@ -47,7 +47,7 @@ namespace Calculadora.Testes
         {
             CalculoResultado r = Calcular(Pena(Modificador.ModificadorOperacao.PenaMinima, 1), Pena(Modificador.ModificadorOperacao.PenaMaxima, 2),
                 Pena(Modificador.ModificadorOperacao.SomarPena, 1), Pena(Modificador.ModificadorOperacao.SomarPena, 1));
-            Assert.Contains("=2 anos (acima da máxima)", r.Text);
+            Assert.Contains("=2 anos (parcial)", r.Text);
             Assert.EndsWith("=3 anos (acima da máxima)" + Environment.NewLine, r.Text);
 
             r = Calcular(Pena(Modificador.ModificadorOperacao.PenaMinima, 2), Pena(Modificador.ModificadorOperacao.PenaMaxima, 4), Pena(Modificador.ModificadorOperacao.SubtrairPena, 1));

@@ -130,9 +130,9 @@ namespace Calculadora.Dados
                     // the current one is applied.
                     if (!primeiro && !omitirParciais)
                     {
-                        if (comMax && novaPena >= penaMaxima)
+                        if (comMax && novaPena > penaMaxima)
                             descricao.AppendLine("=" + novaPena.ToString() + " (acima da máxima)");
-                        else if (comMax && novaPena <= inicial) //estoira a mínima para cima de algo no meio
+                        else if (comMax && novaPena < inicial) //estoira a mínima para cima de algo no meio
                             descricao.AppendLine("=" + novaPena.ToString() + " (aquém da mínima)");
                         else
                             descricao.AppendLine("=" + novaPena.ToString() + " (parcial)");
@@ -171,11 +171,11 @@ namespace Calculadora.Dados
             // Same above-maximum and below-minimum tests as for the partial lines, applied to the
             // final sentence.
             descricao.Append("=" + novaPena.ToString());
-            if (comMax && novaPena >= penaMaxima)
+            if (comMax && novaPena > penaMaxima)
             {
                 descricao.AppendLine(" (acima da máxima)");
             }
-            else if (comMax && novaPena <= inicial) //estoira a mínima para cima de algo no meio
+            else if (comMax && novaPena < inicial) //estoira a mínima para cima de algo no meio
             {
                 descricao.AppendLine(" (aquém da mínima)");                              
             }

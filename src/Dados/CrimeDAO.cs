@@ -71,9 +71,14 @@ namespace Calculadora.Dados
             // list.
             cachedValues = new CrimeList();
 
-            // Every entry shares this single law object, even those whose names cite other
-            // statutes.
+            // Entries of the Penal Code share this law object; those whose names cite other
+            // statutes use the law of that statute.
             Lei lei = new Lei(Lei.LeiTipo.DecretoLei, "2848", "Código Penal", new DateTime(1940, 12, 07));
+            Lei leiEca = new Lei(Lei.LeiTipo.Lei, "8069", "Estatuto da Criança e do Adolescente", new DateTime(1990, 07, 13));
+            Lei leiTransito = new Lei(Lei.LeiTipo.Lei, "9503", "Código de Trânsito Brasileiro", new DateTime(1997, 09, 23));
+            Lei leiArmas = new Lei(Lei.LeiTipo.Lei, "10826", "Estatuto do Desarmamento", new DateTime(2003, 12, 22));
+            Lei leiMariaDaPenha = new Lei(Lei.LeiTipo.Lei, "11340", "Lei Maria da Penha", new DateTime(2006, 08, 07));
+            Lei leiDrogas = new Lei(Lei.LeiTipo.Lei, "11343", "Lei de Drogas", new DateTime(2006, 08, 23));
             // Codes are assigned by position: p++ gives 0, 1, 2... in list order. Inserting,
             // removing or reordering a line renumbers every later offence, and Select looks
             // entries up by these numbers.
@@ -122,22 +127,22 @@ namespace Calculadora.Dados
             cachedValues.Add(new Crime(p++, "330, CP - Desobediência"                       , lei, new Pena( 0, 0,15, 10), new Pena(  0,  6,  0,  360), PenaEspeciePrivativa.Detencao));
             cachedValues.Add(new Crime(p++, "331, CP - Desacato"                            , lei, new Pena( 0, 6, 0, 10), new Pena(  2,  0,  0,  360), PenaEspeciePrivativa.Detencao));
             cachedValues.Add(new Crime(p++, "333, CP - Corrupção ativa"                     , lei, new Pena( 2, 0, 0, 10), new Pena( 12,  0,  0,  360), PenaEspeciePrivativa.Reclusao));
-            cachedValues.Add(new Crime(p++, "244-B, caput, ECA - Corrupção de menores"      , lei, new Pena( 1, 0, 0,  0), new Pena(  4,  0,  0,    0), PenaEspeciePrivativa.Reclusao));
+            cachedValues.Add(new Crime(p++, "244-B, caput, ECA - Corrupção de menores"      , leiEca, new Pena( 1, 0, 0,  0), new Pena(  4,  0,  0,    0), PenaEspeciePrivativa.Reclusao));
             // These three use the seven-argument Pena overload; the extra values differ between
             // minimum (0,2,0) and maximum (5,0,0).
-            cachedValues.Add(new Crime(p++, "302, 9503/97 - Homicídio culposo no trânsito"  , lei, new Pena( 2, 0, 0,  0,  0,  2, 0), new Pena(  4,  0, 0,  0, 5,  0, 0), PenaEspeciePrivativa.Detencao));
-            cachedValues.Add(new Crime(p++, "303, 9503/97 - Lesão corporal culposa no trânsito"   , lei, new Pena( 0, 6, 0,  0,  0,  2, 0), new Pena(  2,  0, 0,  0, 5,  0, 0), PenaEspeciePrivativa.Detencao));
-            cachedValues.Add(new Crime(p++, "306, 9503/97 - Embriaguez ao volante"          , lei, new Pena( 0, 6, 0,  0,  0,  2, 0), new Pena(  3,  0, 0,  0, 5,  0, 0), PenaEspeciePrivativa.Detencao));
-            cachedValues.Add(new Crime(p++, "12, 10826/03 - Posse arma/munições de uso permitido" , lei, new Pena( 1, 0, 0, 10), new Pena(  3,  0,  0,  360), PenaEspeciePrivativa.Detencao));
-            cachedValues.Add(new Crime(p++, "14, 10826/03 - Porte arma/munições de uso permitido" , lei, new Pena( 2, 0, 0, 10), new Pena(  4,  0,  0,  360), PenaEspeciePrivativa.Reclusao));
-            cachedValues.Add(new Crime(p++, "15, 10826/03 - Disparo de arma de fogo"        , lei, new Pena( 2, 0, 0, 10), new Pena(  4,  0,  0,  360), PenaEspeciePrivativa.Reclusao));
-            cachedValues.Add(new Crime(p++, "16, 10826/03 - Arma/munições de uso restrito"  , lei, new Pena( 3, 0, 0, 10), new Pena(  6,  0,  0,  360), PenaEspeciePrivativa.Reclusao));
-            cachedValues.Add(new Crime(p++, "24-A, 11.340/06 - Descumprir decisão judicial de medida protetiva (antes da Lei 14.994, de 9/10/2024)",lei, new Pena( 0, 3, 0,  0), new Pena(  2,  0,  0,    0), PenaEspeciePrivativa.Detencao));
-            cachedValues.Add(new Crime(p++, "24-A, 11.340/06 - Descumprir decisão judicial de medida protetiva (após a Lei 14.994, de 9/10/2024)", lei, new Pena( 2, 0, 0, 10), new Pena(  5,  0,  0,  360), PenaEspeciePrivativa.Reclusao));
+            cachedValues.Add(new Crime(p++, "302, 9503/97 - Homicídio culposo no trânsito"  , leiTransito, new Pena( 2, 0, 0,  0,  0,  2, 0), new Pena(  4,  0, 0,  0, 5,  0, 0), PenaEspeciePrivativa.Detencao));
+            cachedValues.Add(new Crime(p++, "303, 9503/97 - Lesão corporal culposa no trânsito"   , leiTransito, new Pena( 0, 6, 0,  0,  0,  2, 0), new Pena(  2,  0, 0,  0, 5,  0, 0), PenaEspeciePrivativa.Detencao));
+            cachedValues.Add(new Crime(p++, "306, 9503/97 - Embriaguez ao volante"          , leiTransito, new Pena( 0, 6, 0,  0,  0,  2, 0), new Pena(  3,  0, 0,  0, 5,  0, 0), PenaEspeciePrivativa.Detencao));
+            cachedValues.Add(new Crime(p++, "12, 10826/03 - Posse arma/munições de uso permitido" , leiArmas, new Pena( 1, 0, 0, 10), new Pena(  3,  0,  0,  360), PenaEspeciePrivativa.Detencao));
+            cachedValues.Add(new Crime(p++, "14, 10826/03 - Porte arma/munições de uso permitido" , leiArmas, new Pena( 2, 0, 0, 10), new Pena(  4,  0,  0,  360), PenaEspeciePrivativa.Reclusao));
+            cachedValues.Add(new Crime(p++, "15, 10826/03 - Disparo de arma de fogo"        , leiArmas, new Pena( 2, 0, 0, 10), new Pena(  4,  0,  0,  360), PenaEspeciePrivativa.Reclusao));
+            cachedValues.Add(new Crime(p++, "16, 10826/03 - Arma/munições de uso restrito"  , leiArmas, new Pena( 3, 0, 0, 10), new Pena(  6,  0,  0,  360), PenaEspeciePrivativa.Reclusao));
+            cachedValues.Add(new Crime(p++, "24-A, 11.340/06 - Descumprir decisão judicial de medida protetiva (antes da Lei 14.994, de 9/10/2024)",leiMariaDaPenha, new Pena( 0, 3, 0,  0), new Pena(  2,  0,  0,    0), PenaEspeciePrivativa.Detencao));
+            cachedValues.Add(new Crime(p++, "24-A, 11.340/06 - Descumprir decisão judicial de medida protetiva (após a Lei 14.994, de 9/10/2024)", leiMariaDaPenha, new Pena( 2, 0, 0, 10), new Pena(  5,  0,  0,  360), PenaEspeciePrivativa.Reclusao));
             // The fourth-position values here are far above the 10 to 360 used elsewhere: 500 to
             // 1500, and 700 to 1200 on the next line.
-            cachedValues.Add(new Crime(p++, "33, caput, 11343/06 - Tráfico de drogas"       , lei, new Pena( 5, 0, 0,500), new Pena( 15,  0,  0, 1500), PenaEspeciePrivativa.Reclusao));
-            cachedValues.Add(new Crime(p++, "35, 11343/06 - Associação para o tráfico"      , lei, new Pena( 3, 0, 0,700), new Pena( 10,  0,  0, 1200), PenaEspeciePrivativa.Reclusao));
+            cachedValues.Add(new Crime(p++, "33, caput, 11343/06 - Tráfico de drogas"       , leiDrogas, new Pena( 5, 0, 0,500), new Pena( 15,  0,  0, 1500), PenaEspeciePrivativa.Reclusao));
+            cachedValues.Add(new Crime(p++, "35, 11343/06 - Associação para o tráfico"      , leiDrogas, new Pena( 3, 0, 0,700), new Pena( 10,  0,  0, 1200), PenaEspeciePrivativa.Reclusao));
 
             return cachedValues;
         }

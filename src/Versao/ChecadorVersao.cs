@@ -34,7 +34,7 @@ namespace Calculadora.Versao {
                 req.Headers.Add("user-type", "beta");
             }
             req.Headers.Add("ignore-news", RegistroWindowsDAO.JoinIgnorarNovidadesString(VersaoNumeroCorrente));
-            req.Accept = "Accept=text/html,application/xhtml+xml,application/xml;q=0.9,*/*;q=0.8";
+            req.Accept = "text/html,application/xhtml+xml,application/xml;q=0.9,*/*;q=0.8";
             string html = "";
             // The request body is written before reading the response, since GetRequestStream must
             // precede GetResponse.
@@ -102,6 +102,7 @@ namespace Calculadora.Versao {
             ThreadStart start = new ThreadStart(c.ExecuteTask);
             Thread t = new Thread(start);
             t.Name = "checadorVersao";
+            t.IsBackground = true;
             t.Start();
         }
 
