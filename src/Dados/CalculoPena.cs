@@ -145,12 +145,12 @@ namespace Calculadora.Dados
                     // running sentence.
                     if (primeiro && comMax && (mod.Operacao == Modificador.ModificadorOperacao.SomarFator || mod.Operacao == Modificador.ModificadorOperacao.SubtrairFator))
                     {
-                        Pena texto = new Pena(penaMaxima.ToDias() - inicial.ToDias(), penaMaxima.DiasMulta - inicial.DiasMulta, penaMaxima.ToDiasSuspensao() - inicial.ToDiasSuspensao());
-                        texto = texto.ObterFracao(mod.Multiplicador, mod.Divisor);
+                        Pena intervalo = new Pena(penaMaxima.ToDias() - inicial.ToDias(), penaMaxima.DiasMulta - inicial.DiasMulta, penaMaxima.ToDiasSuspensao() - inicial.ToDiasSuspensao());
+                        intervalo = intervalo.ObterFracao(mod.Multiplicador, mod.Divisor);
                         if (mod.Operacao == Modificador.ModificadorOperacao.SomarFator)
-                            novaPena = inicial.Acrescentar(texto);
+                            novaPena = inicial.Acrescentar(intervalo);
                         else if (mod.Operacao == Modificador.ModificadorOperacao.SubtrairFator)
-                            novaPena = inicial.Subtrair(texto);
+                            novaPena = inicial.Subtrair(intervalo);
                     }
                     else if (mod.Operacao == Modificador.ModificadorOperacao.SomarFator)
                         novaPena = novaPena.AcrescentarFracao(mod.Multiplicador, mod.Divisor);
@@ -234,12 +234,10 @@ namespace Calculadora.Dados
 
                 // Stays empty when no check date is given or no whole day has been served.
                 string cumpridos = "";
-                DateTime temp = penaDetracao.CalcularFimPrivativaLiberdade(dataInicio);
-                descricao.Append("cumprimento = " + String.Format(formato, temp));
+                DateTime dataFim = penaDetracao.CalcularFimPrivativaLiberdade(dataInicio);
+                descricao.Append("cumprimento = " + String.Format(formato, dataFim));
                 if (dataAveriguacaoCumprimento != null)
                 {
-                    DateTime aveStandart = dataAveriguacaoCumprimento.Value;
-                    TimeSpan diasAveriguados = aveStandart.Subtract(dataInicio);
                     Pena cumpridosAveriguados = CalculoPena.CalcularCumprimento(dataInicio, dataAveriguacaoCumprimento.Value);
                     if (cumpridosAveriguados != null && cumpridosAveriguados.ToDias() > 0)
                     {
@@ -247,7 +245,7 @@ namespace Calculadora.Dados
                         string porcentual = "";
                         // Doubles avoid integer division. The percentage is truncated, so 100 of
                         // 365 days shows 27%.
-                        double cumprir = temp.Subtract(dataInicio).Days;
+                        double cumprir = dataFim.Subtract(dataInicio).Days;
                         double cumpridosDias = dataAveriguacaoCumprimento.Value.Subtract(dataInicio).Days;
                         // Guards against a zero total, which would otherwise divide by zero.
                         if (cumpridosDias > 0 && cumprir > 0)
