@@ -191,15 +191,15 @@ namespace Calculadora.Dados {
             if (diasPenaPrivativa < 0) {
                 diasPenaPrivativa = 0;
             }
-            var DiasMultaPenaRestritiva = this.DiasMulta - DiasMulta;
-            if (DiasMultaPenaRestritiva < 0) {
-                DiasMultaPenaRestritiva = 0;
+            var diasMulta = this.DiasMulta - DiasMulta;
+            if (diasMulta < 0) {
+                diasMulta = 0;
             }
             var suspensao = ToDias(this.AnosSuspensao, this.MesesSuspensao, this.DiasSuspensao) - ToDias(AnosSuspensao, MesesSuspensao, DiasSuspensao);
             if (suspensao < 0) {
                 suspensao = 0;
             }
-            return new Pena(diasPenaPrivativa, DiasMultaPenaRestritiva, suspensao);
+            return new Pena(diasPenaPrivativa, diasMulta, suspensao);
         }
         public int ToDias() {
             return ToDias(this);
@@ -223,8 +223,7 @@ namespace Calculadora.Dados {
             return ToDias(PenaBase.AnosSuspensao, PenaBase.MesesSuspensao, PenaBase.DiasSuspensao);
         }
         public static int ToDias(int Anos, int Meses, int Dias) {
-            int dias = (Anos * 360) + (Meses * 30) + Dias;
-            return dias;
+            return (Anos * 360) + (Meses * 30) + Dias;
         }
         /// <summary>
         /// Each part is multiplied and truncated separately; suspension is scaled only when
@@ -317,7 +316,7 @@ namespace Calculadora.Dados {
                 return false;
             }
             if (this.DiasMulta != (PenaComparacao as Pena).DiasMulta) {
-                return this.DiasMulta == (PenaComparacao as Pena).DiasMulta;
+                return false;
             }
             return Pena.ToDiasSuspensao(this) == Pena.ToDiasSuspensao(PenaComparacao as Pena);
         }
@@ -343,11 +342,10 @@ namespace Calculadora.Dados {
             if (Anos > 0 || Meses > 0 || Dias > 0) {
                 // Years, then months, then days are added in this order; month addition clamps at
                 // month end, so 31 January plus 1 month is 28 or 29 February.
-                var newDataFim = DataFim.AddYears(Anos);
-                newDataFim = newDataFim.AddMonths(Meses);
-                newDataFim = newDataFim.AddDays(Dias);
-                newDataFim = newDataFim.AddDays(-1);
-                DataFim = newDataFim;
+                DataFim = DataFim.AddYears(Anos);
+                DataFim = DataFim.AddMonths(Meses);
+                DataFim = DataFim.AddDays(Dias);
+                DataFim = DataFim.AddDays(-1);
             }
             return DataFim;
         }
@@ -427,15 +425,15 @@ namespace Calculadora.Dados {
                     resultSuspensao += ToString(PorExtenso, AnosSuspensao, MesesSuspensao, DiasSuspensao) + (PorExtenso ? " de suspensão ou proibição de se obter a permissão ou a habilitação para dirigir veículo automotor" : " de suspensão do direito de dirigir");
                 }
             }
-            var resultMulta = ToString(PorExtenso, Anos, Meses, Dias);
+            var result = ToString(PorExtenso, Anos, Meses, Dias);
             var fmt = GetFormatacao(PorExtenso);
-            if (!string.IsNullOrEmpty(resultMulta)) {
+            if (!string.IsNullOrEmpty(result)) {
                 if (PenaEspecie == null) {
-                    resultMulta += PorExtenso ? " de reclusão / detenção" : "";
+                    result += PorExtenso ? " de reclusão / detenção" : "";
                 } else if (PenaEspecie == PenaEspeciePrivativa.Detencao) {
-                    resultMulta += " de detenção";
+                    result += " de detenção";
                 } else {
-                    resultMulta += " de reclusão";
+                    result += " de reclusão";
                 }
             }
             // With suspension still to follow, the fine is joined by a comma so the final " e "
@@ -445,12 +443,12 @@ namespace Calculadora.Dados {
                 sep = sep + "pagamento de ";
             }
             if (DiasMulta == 1) {
-                resultMulta += (string.IsNullOrEmpty(resultMulta) ? "" : sep) + string.Format(fmt + ValorPorExtenso(DiasMulta, PorExtenso) + " dia-multa", DiasMulta);
+                result += (string.IsNullOrEmpty(result) ? "" : sep) + string.Format(fmt + ValorPorExtenso(DiasMulta, PorExtenso) + " dia-multa", DiasMulta);
             } else if (DiasMulta != 0) {
-                resultMulta += (string.IsNullOrEmpty(resultMulta) ? "" : sep) + string.Format(fmt + ValorPorExtenso(DiasMulta, PorExtenso) + " dias-multa", DiasMulta);
+                result += (string.IsNullOrEmpty(result) ? "" : sep) + string.Format(fmt + ValorPorExtenso(DiasMulta, PorExtenso) + " dias-multa", DiasMulta);
             }
             // Suspension is joined with " e " in written form or a new indented line otherwise.
-            return resultMulta + ((!string.IsNullOrEmpty(resultMulta) && !string.IsNullOrEmpty(resultSuspensao)) ? PorExtenso ? " e " : "\r\n  " : "") + resultSuspensao;
+            return result + ((!string.IsNullOrEmpty(result) && !string.IsNullOrEmpty(resultSuspensao)) ? PorExtenso ? " e " : "\r\n  " : "") + resultSuspensao;
         }
     }
 }
