@@ -18,8 +18,6 @@ namespace Calculadora.Versao {
         /// errors propagate, while bad JSON returns null.
         /// </summary>
         public static ProgramaVersao ObterVersaoDisponivel(IWebProxy CustomProxy) {
-            WebClient conn = new WebClient();
-
             var req = (HttpWebRequest)WebRequest.Create(BaseURL + "/version-news");
             if (CustomProxy == null) {
                 req.Proxy = WebRequest.DefaultWebProxy;
@@ -35,22 +33,20 @@ namespace Calculadora.Versao {
             }
             req.Headers.Add("ignore-news", RegistroWindowsDAO.JoinIgnorarNovidadesString(VersaoNumeroCorrente));
             req.Accept = "text/html,application/xhtml+xml,application/xml;q=0.9,*/*;q=0.8";
-            string html = "";
+            string json = "";
             // The request body is written before reading the response, since GetRequestStream must
             // precede GetResponse.
             using (StreamWriter requestWriter = new StreamWriter(req.GetRequestStream())) {
                 requestWriter.Write("{ \"Json\" : true }");
             }
-            {
-                var resp = (HttpWebResponse)req.GetResponse();
-                using (StreamReader writer = new StreamReader(resp.GetResponseStream())) {
-                    html = writer.ReadToEnd();
-                }
-                try {
-                    return ProgramaVersao.GetFromJson(html);
-                } catch {
-                    return null;
-                }
+            var resp = req.GetResponse();
+            using (StreamReader reader = new StreamReader(resp.GetResponseStream())) {
+                json = reader.ReadToEnd();
+            }
+            try {
+                return ProgramaVersao.GetFromJson(json);
+            } catch {
+                return null;
             }
         }
 
