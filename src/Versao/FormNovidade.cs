@@ -24,7 +24,7 @@ namespace Calculadora.Versao
         {
             if (checkBoxNaoMostrar.Checked)
             {
-                RegistroWindowsDAO.AdicionarIgnorarVersao(versao, novidade.ID);
+                RegistroWindowsDAO.AdicionarIgnorarNovidade(versao, novidade.ID);
             }
         }
     }

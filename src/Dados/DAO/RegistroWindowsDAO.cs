@@ -75,7 +75,7 @@ namespace Calculadora.Dados.DAO {
         /// <summary>
         /// Appends without checking for duplicates.
         /// </summary>
-        public static void AdicionarIgnorarVersao(string versao, long id) {
+        public static void AdicionarIgnorarNovidade(string versao, long id) {
             var ids = GetIgnorarNovidades(versao);
             Array.Resize<long>(ref ids, ids.Length + 1);
             ids[ids.Length - 1] = id;
