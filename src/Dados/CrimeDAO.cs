@@ -24,8 +24,7 @@ namespace Calculadora.Dados
         {
             // Goes through SelectAll so the catalogue is built on first use even when Select is
             // called before anything else.
-            CrimeList temp = SelectAll();
-            foreach (var item in temp)
+            foreach (var item in SelectAll())
             {
                 if (item.Codigo==CrimeCodigo)
                 {
@@ -36,12 +35,12 @@ namespace Calculadora.Dados
         }
 
         /// <summary>
-        /// Case- and accent-sensitive substring search on the name, using invariant culture and
-        /// ignoring case. Always returns a new list, possibly empty, never the cached one.
+        /// Accent-sensitive substring search on the name, using invariant culture and ignoring
+        /// case. Always returns a new list, possibly empty, never the cached one.
         /// </summary>
         public static CrimeList Find(string Text)
         {
-            CrimeList temp = new CrimeList();
+            CrimeList encontrados = new CrimeList();
             foreach (var item in SelectAll())
             {
                 // The blank entry at code 0 has an empty name and matches every search, so it
@@ -49,10 +48,10 @@ namespace Calculadora.Dados
                 // matches everything on empty.
                 if (item.Nome.IndexOf(Text, StringComparison.InvariantCultureIgnoreCase) > -1)
                 {
-                    temp.Add(item);
+                    encontrados.Add(item);
                 }
             }
-            return temp;
+            return encontrados;
         }
 
         /// <summary>
@@ -85,8 +84,8 @@ namespace Calculadora.Dados
             int p = 0;
             // Entry 0 has an empty name and zero penalties, and Select(0) returns it.
             cachedValues.Add(new Crime(p++, ""                    , lei, new Pena(0,  0, 0,  0), new Pena(  0,  0,  0,    0)));
-            // Pena arguments appear to be years, months, days, then a fourth value: 6,0,0,0 to
-            // 20,0,0,0 here. Offences without a fine keep 0 in the fourth position.
+            // Pena arguments are years, months, days and dias-multa: 6 to 20 years here. Offences
+            // without a fine keep 0 dias-multa.
             cachedValues.Add(new Crime(p++, "121, caput, CP - Homicídio simples"            , lei, new Pena(6,  0, 0,  0), new Pena( 20,  0,  0,    0), PenaEspeciePrivativa.Reclusao));
             cachedValues.Add(new Crime(p++, "121, § 2°, CP - Homicídio qualificado"         , lei, new Pena(12, 0, 0,  0), new Pena( 30,  0,  0,    0), PenaEspeciePrivativa.Reclusao));
             cachedValues.Add(new Crime(p++, "121, § 3°, CP - Homicídio culposo"             , lei, new Pena( 1, 0, 0,  0), new Pena(  3,  0,  0,    0), PenaEspeciePrivativa.Detencao));
@@ -99,8 +98,8 @@ namespace Calculadora.Dados
             cachedValues.Add(new Crime(p++, "129, § 9°, CP - Lesão corporal doméstica (após a Lei 14.994, de 9/10/2024)",  lei, new Pena( 2, 0, 0,  0), new Pena(  5,  0,  0,    0), PenaEspeciePrivativa.Reclusao));
             cachedValues.Add(new Crime(p++, "129, § 13, CP - Lesão contra a mulher por razões da condição do sexo feminino (antes da Lei 14.994, de 9/10/2024)",lei, new Pena( 1, 0, 0,  0), new Pena(  4,  0,  0,    0), PenaEspeciePrivativa.Reclusao));
             cachedValues.Add(new Crime(p++, "129, § 13, CP - Lesão contra a mulher por razões da condição do sexo feminino (após a Lei 14.994, de 9/10/2024)", lei, new Pena( 2, 0, 0,  0), new Pena(  5,  0,  0,    0), PenaEspeciePrivativa.Reclusao));
-            // Where a fine applies, the minimum's fourth value is 10 and the maximum's is 360, so
-            // this is 1 year plus 10 to 4 years plus 360.
+            // Where a fine applies, it goes from 10 to 360 dias-multa, so this is 1 year and 10
+            // dias-multa to 4 years and 360 dias-multa.
             cachedValues.Add(new Crime(p++, "155, caput, CP - Furto simples"                , lei, new Pena( 1, 0, 0, 10), new Pena(  4,  0,  0,  360), PenaEspeciePrivativa.Reclusao));
             cachedValues.Add(new Crime(p++, "155, § 4°, CP - Furto qualificado"             , lei, new Pena( 2, 0, 0, 10), new Pena(  8,  0,  0,  360), PenaEspeciePrivativa.Reclusao));
             cachedValues.Add(new Crime(p++, "155, § 4º-A - Furto mediante emprego de explosivo", lei, new Pena( 4, 0, 0, 10), new Pena( 10,  0,  0,  360), PenaEspeciePrivativa.Reclusao));
@@ -128,8 +127,8 @@ namespace Calculadora.Dados
             cachedValues.Add(new Crime(p++, "331, CP - Desacato"                            , lei, new Pena( 0, 6, 0, 10), new Pena(  2,  0,  0,  360), PenaEspeciePrivativa.Detencao));
             cachedValues.Add(new Crime(p++, "333, CP - Corrupção ativa"                     , lei, new Pena( 2, 0, 0, 10), new Pena( 12,  0,  0,  360), PenaEspeciePrivativa.Reclusao));
             cachedValues.Add(new Crime(p++, "244-B, caput, ECA - Corrupção de menores"      , leiEca, new Pena( 1, 0, 0,  0), new Pena(  4,  0,  0,    0), PenaEspeciePrivativa.Reclusao));
-            // These three use the seven-argument Pena overload; the extra values differ between
-            // minimum (0,2,0) and maximum (5,0,0).
+            // These three use the seven-argument Pena overload, which adds the suspension of the
+            // right to drive as years, months and days: from 2 months to 5 years.
             cachedValues.Add(new Crime(p++, "302, 9503/97 - Homicídio culposo no trânsito"  , leiTransito, new Pena( 2, 0, 0,  0,  0,  2, 0), new Pena(  4,  0, 0,  0, 5,  0, 0), PenaEspeciePrivativa.Detencao));
             cachedValues.Add(new Crime(p++, "303, 9503/97 - Lesão corporal culposa no trânsito"   , leiTransito, new Pena( 0, 6, 0,  0,  0,  2, 0), new Pena(  2,  0, 0,  0, 5,  0, 0), PenaEspeciePrivativa.Detencao));
             cachedValues.Add(new Crime(p++, "306, 9503/97 - Embriaguez ao volante"          , leiTransito, new Pena( 0, 6, 0,  0,  0,  2, 0), new Pena(  3,  0, 0,  0, 5,  0, 0), PenaEspeciePrivativa.Detencao));
@@ -139,8 +138,8 @@ namespace Calculadora.Dados
             cachedValues.Add(new Crime(p++, "16, 10826/03 - Arma/munições de uso restrito"  , leiArmas, new Pena( 3, 0, 0, 10), new Pena(  6,  0,  0,  360), PenaEspeciePrivativa.Reclusao));
             cachedValues.Add(new Crime(p++, "24-A, 11.340/06 - Descumprir decisão judicial de medida protetiva (antes da Lei 14.994, de 9/10/2024)",leiMariaDaPenha, new Pena( 0, 3, 0,  0), new Pena(  2,  0,  0,    0), PenaEspeciePrivativa.Detencao));
             cachedValues.Add(new Crime(p++, "24-A, 11.340/06 - Descumprir decisão judicial de medida protetiva (após a Lei 14.994, de 9/10/2024)", leiMariaDaPenha, new Pena( 2, 0, 0, 10), new Pena(  5,  0,  0,  360), PenaEspeciePrivativa.Reclusao));
-            // The fourth-position values here are far above the 10 to 360 used elsewhere: 500 to
-            // 1500, and 700 to 1200 on the next line.
+            // The dias-multa here are far above the 10 to 360 used elsewhere: 500 to 1500, and 700
+            // to 1200 on the next line.
             cachedValues.Add(new Crime(p++, "33, caput, 11343/06 - Tráfico de drogas"       , leiDrogas, new Pena( 5, 0, 0,500), new Pena( 15,  0,  0, 1500), PenaEspeciePrivativa.Reclusao));
             cachedValues.Add(new Crime(p++, "35, 11343/06 - Associação para o tráfico"      , leiDrogas, new Pena( 3, 0, 0,700), new Pena( 10,  0,  0, 1200), PenaEspeciePrivativa.Reclusao));
 
