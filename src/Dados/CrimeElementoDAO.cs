@@ -25,11 +25,8 @@ namespace Calculadora.Dados
             int TextoCodigoCorrente = 1;
 
             {
-                string UID = null;
-                CrimeElemento te = null;
-
-                UID = "crime-elemento-antecedentes";
-                te = new CrimeElemento(IndiceCorrente++, "Antecedentes", UID);
+                string UID = "crime-elemento-antecedentes";
+                CrimeElemento te = new CrimeElemento(IndiceCorrente++, "Antecedentes", UID);
                 te.Textos.Add(new Texto(TextoCodigoCorrente++, UID, "O acusado não ostenta maus antecedentes. Consoante remansosa jurisprudência, \"a existência de inquéritos ou processos em andamento não pode ser levada em consideração no estabelecimento da pena-base, seja a título de antecedentes negativos ou mesmo de outra circunstância judicial, como a personalidade e a conduta social do agente, em respeito ao princípio da presunção de inocência\" (STJ. HC 164758/GO. 6a. T. Rel. Min. Og Fernandes. j. 19.08.2010. v.u.)."));
 
                 Lista.Add(te);

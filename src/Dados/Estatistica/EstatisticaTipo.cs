@@ -1,12 +1,12 @@
 namespace Calculadora.Dados.Estatistica
 {
 	// Tipos de Estatísticas Possíveis
+	/// <summary>
+	/// Kinds of statistic collected. Values are positional, so reordering changes their numeric
+	/// values.
+	/// </summary>
 	public enum EstatisticaTipo
 	{
-		/// <summary>
-		/// Kinds of statistic collected. Values are positional, so reordering changes their numeric
-		/// values.
-		/// </summary>
 		IdadeReuCrime,
 		IdadeReuSentenca,
 		CalculoSemCrime,
